@@ -142,92 +142,90 @@ namespace Time_Clock
         }
 
         /// <summary>
-        /// Carries 60 minutes into one hour, at most once per day per call. One step is enough
-        /// after a clock-out, because stored minutes below 60 plus a Minutes component below 60
-        /// stay under 120: 45 + 30 = 75 becomes 15 minutes and one more hour. Typed values of 120
-        /// or more stay at 60 or above after one call.
+        /// Carries every whole 60 minutes of each day into that day's hours, so each day's minutes
+        /// end below 60: 150 becomes 30 minutes and two more hours.
         /// </summary>
         private void updateMins()
         {
-            if (set.WeekOneSunMins >= 60)
+            while (set.WeekOneSunMins >= 60)
             {
                 set.WeekOneSunMins -= 60;
                 set.WeekOneSunHours += 1;
             }
 
-            if (set.WeekOneMonMins >= 60)
+            while (set.WeekOneMonMins >= 60)
             {
                 set.WeekOneMonMins -= 60;
                 set.WeekOneMonHours += 1;
             }
 
-            if (set.WeekOneTueMins >= 60)
+            while (set.WeekOneTueMins >= 60)
             {
                 set.WeekOneTueMins -= 60;
                 set.WeekOneTueHours += 1;
             }
 
-            if (set.WeekOneWedMins >= 60)
+            while (set.WeekOneWedMins >= 60)
             {
                 set.WeekOneWedMins -= 60;
                 set.WeekOneWedHours += 1;
             }
 
-            if (set.WeekOneThuMins >= 60)
+            while (set.WeekOneThuMins >= 60)
             {
                 set.WeekOneThuMins -= 60;
                 set.WeekOneThuHours += 1;
             }
 
-            if (set.WeekOneFriMins >= 60)
+            while (set.WeekOneFriMins >= 60)
             {
                 set.WeekOneFriMins -= 60;
                 set.WeekOneFriHours += 1;
             }
 
-            if (set.WeekOneSatMins >= 60)
+            while (set.WeekOneSatMins >= 60)
             {
                 set.WeekOneSatMins -= 60;
                 set.WeekOneSatHours += 1;
             }
 
-            if (set.WeekTwoSunMins >= 60)
+            while (set.WeekTwoSunMins >= 60)
             {
                 set.WeekTwoSunMins -= 60;
                 set.WeekTwoSunHours += 1;
             }
 
-            if (set.WeekTwoMonMins >= 60)
+            while (set.WeekTwoMonMins >= 60)
             {
                 set.WeekTwoMonMins -= 60;
                 set.WeekTwoMonHours += 1;
             }
 
-            if (set.WeekTwoTueMins >= 60)
+            while (set.WeekTwoTueMins >= 60)
             {
                 set.WeekTwoTueMins -= 60;
                 set.WeekTwoTueHours += 1;
             }
 
-            if (set.WeekTwoWedMins >= 60)
+            while (set.WeekTwoWedMins >= 60)
             {
                 set.WeekTwoWedMins -= 60;
                 set.WeekTwoWedHours += 1;
             }
 
-            if (set.WeekTwoThuMins >= 60)
+            while (set.WeekTwoThuMins >= 60)
             {
                 set.WeekTwoThuMins -= 60;
                 set.WeekTwoThuHours += 1;
             }
 
-            if (set.WeekTwoFriMins >= 60)
+            while (set.WeekTwoFriMins >= 60)
             {
                 set.WeekTwoFriMins -= 60;
                 set.WeekTwoFriHours += 1;
             }
 
-            if (set.WeekTwoSatMins >= 60)
+            while (set.WeekTwoSatMins >= 60)
             {
                 set.WeekTwoSatMins -= 60;
                 set.WeekTwoSatHours += 1;
@@ -239,7 +237,7 @@ namespace Time_Clock
 
         /// <summary>
         /// Copies all 28 boxes into the settings in order. A blank or non-numeric box raises
-        /// FormatException at that box and skips the Save on the next lines.
+        /// FormatException at that box, and the settings are reloaded, so nothing typed is stored.
         /// </summary>
         private void saveButton_Click(object sender, EventArgs e)
         {
@@ -279,7 +277,8 @@ namespace Time_Clock
             }
             catch (FormatException) {
                 saved = false;
-                MessageBox.Show("Please enter only numbers in the spaces provided. (acceptable formats: 30 or 30.5)");
+                set.Reload();
+                MessageBox.Show("Please enter only numbers in the spaces provided. (acceptable format: 30)");
             }
             // Runs on both paths. The boxes are then rewritten from the settings, so unparsed
             // edits are replaced by stored values.
@@ -366,7 +365,7 @@ namespace Time_Clock
             mins += int.Parse(weekTwoFriMinsTextBox.Text);
             mins += int.Parse(weekTwoSatMinsTextBox.Text);
 
-            // Unlike updateMins, this loops, because the fourteen minute fields can add up to many
+            // This loops because the fourteen minute fields can add up to many
             // hours. Fourteen days at 59 minutes give 826, shown as 13 hours and 46 minutes on top
             // of the summed hours.
             while (mins >= 60)
