@@ -236,8 +236,8 @@ namespace Time_Clock
         }
 
         /// <summary>
-        /// Copies all 28 boxes into the settings in order. A blank or non-numeric box raises
-        /// FormatException at that box, and the settings are reloaded, so nothing typed is stored.
+        /// Copies all 28 boxes into the settings in order. A blank or non-numeric box, or a number
+        /// beyond a short, throws at that box, and the settings are reloaded, so nothing typed is stored.
         /// </summary>
         private void saveButton_Click(object sender, EventArgs e)
         {
@@ -275,7 +275,7 @@ namespace Time_Clock
 
                 set.Save();
             }
-            catch (FormatException) {
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
                 saved = false;
                 set.Reload();
                 MessageBox.Show("Please enter only numbers in the spaces provided. (acceptable format: 30)");
