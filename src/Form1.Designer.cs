@@ -49,7 +49,7 @@ namespace Time_Clock
             this.weekTwoTueMinsTextBox = new System.Windows.Forms.TextBox();
             this.weekTwoMonMinsTextBox = new System.Windows.Forms.TextBox();
             this.weekTwoSunMinsTextBox = new System.Windows.Forms.TextBox();
-            this.weekOneMinsLlabel = new System.Windows.Forms.Label();
+            this.weekOneMinsLabel = new System.Windows.Forms.Label();
             this.weekOneHoursLabel2 = new System.Windows.Forms.Label();
             this.weekOneSatMinsTextBox = new System.Windows.Forms.TextBox();
             this.weekOneFriMinsTextBox = new System.Windows.Forms.TextBox();
@@ -327,7 +327,7 @@ namespace Time_Clock
             this.hoursTabPage.Controls.Add(this.weekTwoTueMinsTextBox);
             this.hoursTabPage.Controls.Add(this.weekTwoMonMinsTextBox);
             this.hoursTabPage.Controls.Add(this.weekTwoSunMinsTextBox);
-            this.hoursTabPage.Controls.Add(this.weekOneMinsLlabel);
+            this.hoursTabPage.Controls.Add(this.weekOneMinsLabel);
             this.hoursTabPage.Controls.Add(this.weekOneHoursLabel2);
             this.hoursTabPage.Controls.Add(this.weekOneSatMinsTextBox);
             this.hoursTabPage.Controls.Add(this.weekOneFriMinsTextBox);
@@ -445,14 +445,14 @@ namespace Time_Clock
             this.weekTwoSunMinsTextBox.Size = new System.Drawing.Size(21, 20);
             this.weekTwoSunMinsTextBox.TabIndex = 34;
             // 
-            // weekOneMinsLlabel
+            // weekOneMinsLabel
             // 
-            this.weekOneMinsLlabel.AutoSize = true;
-            this.weekOneMinsLlabel.Location = new System.Drawing.Point(123, 28);
-            this.weekOneMinsLlabel.Name = "weekOneMinsLlabel";
-            this.weekOneMinsLlabel.Size = new System.Drawing.Size(29, 13);
-            this.weekOneMinsLlabel.TabIndex = 33;
-            this.weekOneMinsLlabel.Text = "Mins";
+            this.weekOneMinsLabel.AutoSize = true;
+            this.weekOneMinsLabel.Location = new System.Drawing.Point(123, 28);
+            this.weekOneMinsLabel.Name = "weekOneMinsLabel";
+            this.weekOneMinsLabel.Size = new System.Drawing.Size(29, 13);
+            this.weekOneMinsLabel.TabIndex = 33;
+            this.weekOneMinsLabel.Text = "Mins";
             // 
             // weekOneHoursLabel2
             // 
@@ -813,7 +813,7 @@ namespace Time_Clock
         private System.Windows.Forms.TextBox weekTwoMonHoursTextBox;
         private System.Windows.Forms.TextBox weekTwoSunHoursTextBox;
         private System.Windows.Forms.Button saveButton;
-        private System.Windows.Forms.Label weekOneMinsLlabel;
+        private System.Windows.Forms.Label weekOneMinsLabel;
         private System.Windows.Forms.Label weekOneHoursLabel2;
         private System.Windows.Forms.TextBox weekOneSatMinsTextBox;
         private System.Windows.Forms.TextBox weekOneFriMinsTextBox;
