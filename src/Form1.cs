@@ -40,12 +40,12 @@ namespace Time_Clock
             {
                 clockInOutButton.Text = "Clock Out";
                 // The clock-in time is kept only in this field and is not written to the settings.
-                clockInTime = System.DateTime.Now;
+                clockInTime = DateTime.Now;
             }
             else
             {
                 clockInOutButton.Text = "Clock In";
-                clockOutTime = System.DateTime.Now;
+                clockOutTime = DateTime.Now;
                 doClockOut();
             }
 
