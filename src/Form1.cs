@@ -376,9 +376,6 @@ namespace Time_Clock
 
             totalHoursTextBox.Text = hours.ToString();
             totalMinsTextBox.Text = mins.ToString();
-
-            mins = 0;
-            hours = 0;
         }
 
         /// <summary>
